@@ -1,0 +1,8 @@
+namespace UnEncrypt
+{
+    public class License_mahoa
+    {
+        public string str { get; set; }
+
+    }
+}
